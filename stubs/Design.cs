@@ -2,7 +2,6 @@
 // only the members that Metadata.cs and the example call.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Microsoft.Windows.Design
 {
@@ -49,7 +48,7 @@ namespace Microsoft.Windows.Design.Metadata
 
         public AttributeTable CreateTable()
         {
-            return new AttributeTable(callbacks.ToDictionary(pair => pair.Key, pair => pair.Value.ToList()));
+            return new AttributeTable(callbacks);
         }
     }
 
